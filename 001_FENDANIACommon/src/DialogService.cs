@@ -10,7 +10,7 @@ namespace FENDANIA.Common
 	/// </summary>
 	public static class Dialogs
 	{
-		public static void Toast(string message, ToastPosition position = ToastPosition.Bottom)
+		public static void Toast(this string message, ToastPosition position = ToastPosition.Bottom)
 		{
 			try
 			{
@@ -49,7 +49,7 @@ namespace FENDANIA.Common
 			}
 		}
 
-		public static void Alert(string message, string title = null, string okText = null, Action onAction = null)
+		public static void Alert(this string message, string title = null, string okText = null, Action onAction = null)
 		{
 			try
 			{

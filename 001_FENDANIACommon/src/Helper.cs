@@ -62,12 +62,12 @@ namespace FENDANIA.Common
                     {
                         var result = await Repo.ExecuteWithErrorMessageAsync<string>("account/ValidateUserAsscessToken");
 
-                        if (result.error != null)
+                        if (result.Error != null)
                         {
                             // Throwing here lands in the catch below, which clears the client
                             // token and the stored ACCESS_TOKEN. A server rejection therefore logs
                             // the user out.
-                            throw new Exception(result.error.Message ?? "Login failed");
+                            throw new Exception(result.Error.Message ?? "Login failed");
                         }
                     }
                 }
@@ -634,24 +634,24 @@ namespace FENDANIA.Common
             {
                 btnText = "Connection Made";
 
-                if (quote.ConnectionSource == (int)ConnectionMadeSource.AcceptQuote)
+                if (quote.ConnectionSource == (int)ConnectionSource.Call)
                     btnText = "Connection Made via Call";
-                else if (quote.ConnectionSource == (int)ConnectionMadeSource.Chat)
+                else if (quote.ConnectionSource == (int)ConnectionSource.Chat)
                     btnText = "Connection Made via Chat";
-                else if (quote.ConnectionSource == (int)ConnectionMadeSource.ScheduleAppointment)
+                else if (quote.ConnectionSource == (int)ConnectionSource.Schedule)
                     btnText = "Connection Made via Schedule";
-                else if (quote.ConnectionSource == (int)ConnectionMadeSource.QuoteAccepted)
+                else if (quote.ConnectionSource == (int)ConnectionSource.AcceptedQuote)
                     btnText = "Connection Made via Quote Accepted";
             }
             else if (quoteStatus == StatusType.PendingApprovalByAdmin)
             {
                 btnText = "Pending Approval By Admin";
             }
-            else if (quoteStatus == StatusType.RejectedForBeingSpam)
+            else if (quoteStatus == StatusType.RejectedByAdmin)
             {
                 btnText = "Rejected By Admin";
             }
-            else if (jobStatus == StatusType.JobRemoved && userID == quote.UserId)
+            else if (jobStatus == StatusType.Deleted && userID == quote.UserId)
             {
                 btnText = "Job Deleted";
             }
@@ -663,18 +663,18 @@ namespace FENDANIA.Common
             {
                 btnText = "Job Awarded To Someone Else";
             }
-            else if (quoteStatus == StatusType.Accepted)
+            else if (quoteStatus == StatusType.AcceptedQuote)
             {
                 // Accepted starts as active, and each branch that shows the finished state turns
                 // it off again. The provider whose job is marked done by the provider keeps the
                 // button active to submit a review.
                 terminated = true;
                 if (
-                    jobStatus == StatusType.Closed ||
+                    jobStatus == StatusType.Completed ||
                     jobStatus == StatusType.Expired ||
-                    (jobStatus == StatusType.JobPendingCompletion && userID == quote.UserId))
+                    (jobStatus == StatusType.JobCompletedApproval && userID == quote.UserId))
                 {
-                    btnText = (jobStatus == StatusType.JobPendingCompletion ? "Job Completed Approval Pending" : "Completed");
+                    btnText = (jobStatus == StatusType.JobCompletedApproval ? "Job Completed Approval Pending" : "Completed");
                     terminated = false;
                 }
                 else if (jobStatus == StatusType.JobDoneMarkedByHsp && userID == job.UserId)
@@ -701,14 +701,14 @@ namespace FENDANIA.Common
         public static List<FaqViewModel> FaqsFilteredList(List<FaqViewModel> faqs)
         {
             // Signed-in providers and clients see only their own FAQ type. Anyone signed out, or
-            // any other account type, sees only Global entries.
-            if(LoggedIn && User.AccountType == AccountType.ServiceProvider)
+            // any other account type, sees only General entries.
+            if(LoggedIn && User.AccountType == AccountType.Business)
             {
                 return faqs
-                        .Where(x => x.type == FaqType.ServiceProvider)
+                        .Where(x => x.type == FaqType.SP)
                         .ToList();
             }
-            else if (LoggedIn && User.AccountType == AccountType.Client)
+            else if (LoggedIn && User.AccountType == AccountType.User)
             {
                 return faqs
                         .Where(x => x.type == FaqType.Client)
@@ -717,7 +717,7 @@ namespace FENDANIA.Common
             else
             {
                 return faqs
-                        .Where(x => x.type == FaqType.Global)
+                        .Where(x => x.type == FaqType.General)
                         .ToList();
             }
         }

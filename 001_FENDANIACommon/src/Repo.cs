@@ -37,7 +37,8 @@ namespace FENDANIA.Common
     public static class Repo
     {
         /// <summary>
-        /// Set from outside; while true, connectivity-change toasts are suppressed.
+        /// Set from outside; the connectivity handler reads App.AppRunningInBackground, the app's
+        /// one background state.
         /// </summary>
         public static bool AppRunningInBackground;
 
@@ -95,7 +96,7 @@ namespace FENDANIA.Common
                 Name = username,
                 CurrentPassword = EncryptPassword(password, iv),
                 Token = Helper.NotificationToken,
-                DeviceInfo = Utility.GetDeviceInfo(SigninProvider.Local),
+                DeviceInfo = Utility.GetDeviceInfo(SigninProvider.User),
                 IV = Convert.ToBase64String(iv)
             };
 
@@ -249,7 +250,7 @@ namespace FENDANIA.Common
                     //to see the data package is being sent to the API for Debugging
               payloadJson = JsonConvert.SerializeObject(payload);
 
-             request.AddParameter(ContentType.Json, payloadJson, ParameterType.RequestBody);
+             request.AddParameter(RestSharp.ContentType.Json, payloadJson, ParameterType.RequestBody);
 
                 }
 
@@ -299,7 +300,7 @@ namespace FENDANIA.Common
                         apiError = JsonConvert.DeserializeObject<ApiError>(response.Content);
                     } catch (JsonException ex)
                     {
-                        Helper.ReportErrorCommon(ex, additionalData: new Dictionary<string, string>
+                        Helper.ReportErrorCommon(ex, additionalInfo: new Dictionary<string, string>
                         {
                             { "Url", url },
                             { "RawObject", response.Content }
@@ -325,7 +326,7 @@ namespace FENDANIA.Common
             }
             catch (Exception ex)
             {
-                Helper.ReportErrorCommon(ex, additionalData: new Dictionary<string, string>
+                Helper.ReportErrorCommon(ex, additionalInfo: new Dictionary<string, string>
                 {
                     { "Url", url }                    
                 });
@@ -378,7 +379,7 @@ namespace FENDANIA.Common
         {
             // Connectivity changes while in the background show no toast and are not queued for
             // later.
-            if (AppRunningInBackground) return;
+            if (App.AppRunningInBackground) return;
 
             try
             {

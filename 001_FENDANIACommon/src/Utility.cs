@@ -363,10 +363,10 @@ namespace FENDANIA.Common
                 return "Invalid phone number";
         }
 
-        public static string GetDeviceInfo(SigninProvider provider = SigninProvider.Normal)
+        public static string GetDeviceInfo(SigninProvider provider = SigninProvider.Other)
         {
-            // Source holds the humanized name of the sign-in provider, for example Normal becomes
-            // "Normal".
+            // Source holds the humanized name of the sign-in provider, for example Other becomes
+            // "Other".
             return JsonConvert.SerializeObject(new DeviceInformation
             {
                 Name = DeviceInfo.Name,

@@ -75,6 +75,17 @@ namespace FENDANIA.Models
         Expired = 36,
         Blocked = 37,
         QuoteDeclinedDeletedBySP = 38,
+        New = 39,
+        Pending = 40,
+        Quick = 41,
+        QuickQuoteSubmitted = 42,
+        ConnectionMade = 43,
+        ConnectionMadeAppointmentConfirmed = 44,
+        HSPRejection = 45,
+        HSPAvailabilityCancellation = 46,
+        HSPDateCancellation = 47,
+        OtherHSpsAwarded = 48,
+        JobDoneMarkedByHsp = 49,
     }
 
     public enum FaqType

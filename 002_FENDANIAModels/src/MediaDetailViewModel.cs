@@ -1,0 +1,6 @@
+namespace FENDANIA.Models
+{
+    public class MediaDetailViewModel
+    {
+    }
+}
