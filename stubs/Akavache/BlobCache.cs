@@ -192,6 +192,10 @@ namespace Akavache
                 var value = create();
                 return cache.InsertObject(key, value, absoluteExpiration).Select(_ => value);
             }
+            catch (Exception ex)
+            {
+                return Observable.Throw<T>(ex);
+            }
         }
 
         public static IObservable<Unit> Invalidate(this IBlobCache cache, string key) => Run(() => cache.Remove(key));
