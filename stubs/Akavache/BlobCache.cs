@@ -77,9 +77,9 @@ namespace Akavache
         {
             lock (gate)
             {
-                var folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create),
-                    applicationName ?? "Akavache");
-                return cache ??= new FileBlobCache(Path.Combine(folder, fileName));
+                return cache ??= new FileBlobCache(Path.Combine(
+                    Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create),
+                    applicationName ?? "Akavache", fileName));
             }
         }
     }
