@@ -65,6 +65,7 @@ namespace FENDANIA.Common
 				{
 					Message = message,
 					Title = title,
+					OkText = okText ?? AlertConfig.DefaultOkText,
 					OnAction = onAction
 				};
 

@@ -75,8 +75,9 @@ namespace FENDANIA.Common
             catch (Exception ex)
             {
                 // Every failure ends here, including a failed read of the token. The token is
-                // cleared from the client and storage, but Helper.User keeps whatever was assigned
-                // before the failure.
+                // cleared from the client and storage, and Helper.User is emptied so no one stays
+                // signed in.
+                Helper.User = new UserProfileViewModel();
                 Repo.UpdateClientWithAuthToken(Repo.client, string.Empty);
                 await Storage.Invalidate(Constants.ACCESS_TOKEN);
                 ex.ReportErrorCommon();

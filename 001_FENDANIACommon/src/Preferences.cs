@@ -39,9 +39,9 @@ namespace FENDANIA.Common
             set
             {
                 jobFeedFilters = value;
-                // The save is started but not awaited, so a read straight after a set may still
-                // return the older cached value.
-                SaveSearchCriteria(value);
+                // The save completes before the setter returns, so a read straight after a set
+                // finds the new filters in the cache.
+                Task.Run(() => SaveSearchCriteria(value)).Wait();
             }
         }
 

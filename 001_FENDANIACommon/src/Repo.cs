@@ -119,15 +119,16 @@ namespace FENDANIA.Common
 
             // A non-null account status means the server refused sign-in for account reasons; it
             // is pushed to the account window subscribers instead of showing a login toast.
-            if (token.AccountStatus != null)
+            if (token?.AccountStatus != null)
             {
                 // Show account status window
                 (Utility.ObsrShowAccountWindow as Subject<AccountStatus>)?.OnNext(token.AccountStatus);
                 return null;
             }
 
-            // A response with no error and no token is still treated as a failed login.
-            if (token.Token == null)
+            // A response with no error and no token (offline, or an empty body) is still treated
+            // as a failed login.
+            if (token?.Token == null)
             {
                 ShowLoginFailedToast();
                 return null;
@@ -289,15 +290,15 @@ namespace FENDANIA.Common
                         return (default(T), new ApiError { Message = "Sorry, the information you are seeking is no longer available." });
                     }
 
-                    // Prefilled so a body that is not valid JSON still yields an error with the
-                    // URL and time. When parsing succeeds this object is replaced, and the URL and
-                    // time are kept only if the server's JSON has them.
+                    // Prefilled so a body that is not valid JSON, or empty, still yields an error
+                    // with the URL and time. When parsing succeeds this object is replaced, and
+                    // the URL and time are kept only if the server's JSON has them.
                     var apiError = new ApiError { RequestUri = url, TimeStamp = DateTime.Now };
                     try
                     {
-                        // A null or empty body deserializes to null without throwing, so apiError
-                        // can be null below.
-                        apiError = JsonConvert.DeserializeObject<ApiError>(response.Content);
+                        // A null or empty body deserializes to null without throwing, so the
+                        // prefilled error is kept then.
+                        apiError = JsonConvert.DeserializeObject<ApiError>(response.Content) ?? apiError;
                     } catch (JsonException ex)
                     {
                         Helper.ReportErrorCommon(ex, additionalInfo: new Dictionary<string, string>
@@ -371,9 +372,9 @@ namespace FENDANIA.Common
     => Dialogs.Toast(message ?? "Invalid username or password, Please try again");
 
         /// <summary>
-        /// AsToast is not forwarded, so this always shows a toast.
+        /// AsToast chooses a toast or an alert, as in ShowApiError.
         /// </summary>
-        public static void ShowMessage(string message, bool AsToast = true) => ShowApiError(new ApiError { Message = message, TimeStamp = DateTime.Now });
+        public static void ShowMessage(string message, bool AsToast = true) => ShowApiError(new ApiError { Message = message, TimeStamp = DateTime.Now }, AsToast);
 
         public static void Connectivity_ConnectivityChanged(object sender, ConnectivityChangedEventArgs e)
         {

@@ -414,7 +414,7 @@ namespace FENDANIA.Common
 
             // Validate City
             if (string.IsNullOrEmpty(address.City) ||
-                !Regex.IsMatch(address.City, @"^[a-zA-Z\s]{1,55}$"))
+                !Regex.IsMatch(address.City, @"^[\p{L}\s.'-]{1,55}$"))
             {
                 return (false, "Invalid city name.");
             }

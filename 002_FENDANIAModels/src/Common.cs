@@ -9,7 +9,7 @@ namespace FENDANIA.Models
     {
         /// <summary>
         /// Relative time in short ("s", the default) or long ("l") form; a null input returns "".
-        /// Future dates are placed in a range by their absolute value.
+        /// Future dates are placed in a range and counted by their distance from now.
         /// </summary>
         public static string TimeAgo(DateTime? datetime, string format = "s")
         {
@@ -20,7 +20,7 @@ namespace FENDANIA.Models
             // Goes through a string round trip, which depends on the current culture.
             DateTime date = DateTime.Parse(datetime.ToString());
             // Measured against local time, so datetime needs to be local too.
-            TimeSpan timeSpan = new TimeSpan(DateTime.Now.Ticks - date.Ticks);
+            TimeSpan timeSpan = new TimeSpan(DateTime.Now.Ticks - date.Ticks).Duration();
             double delta = Math.Abs(timeSpan.TotalSeconds);
 
             if (delta < 60)
@@ -77,15 +77,15 @@ namespace FENDANIA.Models
         }
 
         /// <summary>
-        /// Builds a link to a generated avatar from the name; blank input gives null. Only spaces
-        /// are encoded, as "+".
+        /// Builds a link to a generated avatar from the name; blank input gives null. The name is
+        /// URL-encoded, spaces as "+".
         /// </summary>
         public static string GetAvatarUrl(string name = null)
         {
             if (string.IsNullOrWhiteSpace(name))
                 return null;
 
-            name = name.Trim().Replace(" ", "+");
+            name = System.Net.WebUtility.UrlEncode(name.Trim());
 
             return "https://ui-avatars.com/api/?uppercase=true&name=" + name + "&bold=true&rounded=true&background=random&size=128&color=fff";
         }

@@ -414,7 +414,7 @@ namespace FENDANIA.Models
         /// Checks against this mask only see the bits listed here. Any bit not named in it is set
         /// or cleared only through All or individually.
         /// </summary>
-        AllEmail = EmailNewLead | EmailNewQuote | EmailScheduling | EmailAcceptedQuote | EmailReview | EmailOffers | EmailReminders,
+        AllEmail = EmailNewLead | EmailNewQuote | EmailNewMessage | EmailScheduling | EmailAcceptedQuote | EmailReview | EmailOffers | EmailReminders,
         /// <summary>
         /// All sets the 17 bits from 0 to 16, giving 0x1FFFF.
         /// </summary>

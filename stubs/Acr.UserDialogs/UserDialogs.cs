@@ -53,7 +53,10 @@ namespace Acr.UserDialogs
 
     public class AlertConfig
     {
+        public static string DefaultOkText { get; set; } = "Ok";
+
         public string Message { get; set; }
+        public string OkText { get; set; } = DefaultOkText;
         public string Title { get; set; }
         public Action OnAction { get; set; }
     }
@@ -134,7 +137,7 @@ namespace Acr.UserDialogs
 
         public IDisposable Alert(AlertConfig config)
         {
-            Console.WriteLine($"[alert] {config.Title}: {config.Message}");
+            Console.WriteLine($"[alert] {config.Title}: {config.Message} ({config.OkText})");
             config.OnAction?.Invoke();
             return new Closer();
         }

@@ -60,6 +60,8 @@ namespace FENDANIA.Tests
             Assert.Equal(new[] { ListType.Default, ListType.Default, ListType.Issue, ListType.Issue, ListType.ExtendedIssue }, items.Select(x => x.Type));
             Assert.NotSame(cut.ToList()[0], items[0]);
             Assert.Equal(4, cut.Filter(ListType.Issue).ToList().Count);
+
+            Assert.Equal(Notifications.None, (Notifications.EmailNewLead | Notifications.EmailNewMessage) & ~Notifications.AllEmail);
         }
 
         [Theory]

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using FENDANIA.Common;
 using FENDANIA.Models;
+using Xamarin.Essentials;
 using Xunit;
 using Constants = FENDANIA.Common.Constants;
 
@@ -43,6 +44,16 @@ namespace FENDANIA.Tests
 
             Assert.Null(token);
             Assert.Contains("[toast] The user name or password is incorrect.", output);
+
+            Connectivity.NetworkAccess = NetworkAccess.None;
+            try
+            {
+                Assert.Null(await SignInClient());
+            }
+            finally
+            {
+                Connectivity.NetworkAccess = NetworkAccess.Internet;
+            }
         }
 
         [Fact]
@@ -100,6 +111,7 @@ namespace FENDANIA.Tests
 
             await Helper.RetrieveSavedUserInfoAsync();
             Assert.Equal(logOuts + 1, app.LogOuts.Count);
+            Assert.False(Helper.LoggedIn);
             Assert.Null(await Storage.Get<AccessTokenViewModel>(Constants.ACCESS_TOKEN));
 
             token = await SignInClient();

@@ -65,7 +65,8 @@ namespace FENDANIA.Tests
             address.StreetAddress = "Main St";
             address.City = "Ottawa 2";
             Assert.Equal("Invalid city name.", Utility.ValidateAddress(address).message);
-            address.City = "Ottawa";
+            address.City = "Trois-Rivières";
+            Assert.Equal((true, ""), Utility.ValidateAddress(address));
             address.Province.ProvinceCode = "";
             Assert.Equal("Please select a Province/State", Utility.ValidateAddress(address).message);
         }
