@@ -21,7 +21,7 @@ namespace FENDANIA.Models
             DateTime date = DateTime.Parse(datetime.ToString());
             // Measured against local time, so datetime needs to be local too.
             TimeSpan timeSpan = new TimeSpan(DateTime.Now.Ticks - date.Ticks).Duration();
-            double delta = Math.Abs(timeSpan.TotalSeconds);
+            double delta = timeSpan.TotalSeconds;
 
             if (delta < 60)
             {
