@@ -39,7 +39,7 @@ namespace FENDANIA.Common
 
         public static async Task ValidateCachedData ()
         {
-            var appVersion = false;
+            var versionChanged = false;
             try
             {
                 var version = await BlobCache.Secure.GetObject<string>(Constants.CachedAppVersion);
@@ -48,14 +48,14 @@ namespace FENDANIA.Common
                 // version also differs.
                 if (AppInfo.VersionString.CompareTo(version) != 0)
                 {
-                    appVersion = true;
+                    versionChanged = true;
                 }
             }
             catch (KeyNotFoundException)
             {
                 // No stored version means a fresh install or wiped cache, so it is treated as a
                 // version change.
-                appVersion = true;
+                versionChanged = true;
             }
             catch (Exception e)
             {
@@ -63,7 +63,7 @@ namespace FENDANIA.Common
                 e.ReportErrorCommon();
             }
 
-            if (appVersion)
+            if (versionChanged)
             {
                 // The token is read before InvalidateAll wipes it; Get returns default (null) if
                 // missing, and that null is written back.
