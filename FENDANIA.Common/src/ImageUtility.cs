@@ -25,10 +25,10 @@ namespace FENDANIA.Common
             
             // The JPEG stream is written to disk only after encoding finishes; an existing file at
             // outputPath is replaced.
-            await SaveSteamToPath(imageJPG, outputPath);
+            await SaveStreamToPath(imageJPG, outputPath);
         }
 
-        static async Task SaveSteamToPath(Stream stream, string outPath)
+        static async Task SaveStreamToPath(Stream stream, string outPath)
         {
             // File.Create truncates any existing file, and disposing flushes and closes it even if
             // the copy throws.
