@@ -162,7 +162,7 @@ namespace FENDANIA.Common
                 if (string.IsNullOrEmpty(sendingMessage))
                     return true;
 
-                var message = sendingMessage.ToLower(); ;
+                var message = sendingMessage.ToLower();
                 // Words are split on single spaces only, so a word followed by punctuation
                 // ("word,") or a newline does not equal its list entry and passes the profanity
                 // and pricing checks. Contact words are matched as substrings of the whole
@@ -199,7 +199,6 @@ namespace FENDANIA.Common
                     // also matches inside longer words.
                     if (prohibitedWords?.ContactWords != null && prohibitedWords.ContactWords.Any(x => message.Contains(x)))
                     {
-                        var profanityWords = prohibitedWords?.ContactWords.Where(x => message.Contains(x));
                         Dialogs.Toast("Please do not provide contact information, website or email here.");
                         return false;
                     }
@@ -209,15 +208,15 @@ namespace FENDANIA.Common
                 {
                     if (prohibitedWords?.PricingWords != null && prohibitedWords.PricingWords.Any(x => messageWords.Contains(x)))
                     {
-                        var profanityWords = prohibitedWords?.PricingWords?.Where(x => messageWords.Contains(x));
-                        Dialogs.Toast($"Please remove following pricing words: {string.Join(",", profanityWords)}");
+                        var pricingWords = prohibitedWords?.PricingWords?.Where(x => messageWords.Contains(x));
+                        Dialogs.Toast($"Please remove following pricing words: {string.Join(",", pricingWords)}");
                         return false;
                     }
                 }
 
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -247,7 +246,7 @@ namespace FENDANIA.Common
 
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -279,7 +278,6 @@ namespace FENDANIA.Common
                 {
                     if (prohibitedWords?.ContactWords != null && prohibitedWords.ContactWords.Any(x => message.Contains(x)))
                     {
-                        var profanityWords = prohibitedWords?.ContactWords.Where(x => message.Contains(x));
                         return false;
                     }
                 }
@@ -288,14 +286,13 @@ namespace FENDANIA.Common
                 {
                     if (prohibitedWords?.PricingWords != null && prohibitedWords.PricingWords.Any(x => messageWords.Contains(x)))
                     {
-                        var profanityWords = prohibitedWords?.PricingWords?.Where(x => messageWords.Contains(x));
                         return false;
                     }
                 }
 
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
@@ -343,7 +340,7 @@ namespace FENDANIA.Common
 
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return false;
             }
