@@ -454,18 +454,18 @@ namespace FENDANIA.Common
         {
             // Duration() takes the absolute value, so timestamps in the future are treated the
             // same as past ones.
-            TimeSpan TimeSnap = LastRefreshed - DateTime.Now;
-            TimeSpan AbsoluteValue = TimeSnap.Duration();
-            if (AbsoluteValue.TotalSeconds > Constants.RefreshBuffer * BufferFactor)
+            TimeSpan timeSpan = LastRefreshed - DateTime.Now;
+            TimeSpan absoluteValue = timeSpan.Duration();
+            if (absoluteValue.TotalSeconds > Constants.RefreshBuffer * BufferFactor)
             {
                 return true;
             }
             else
             {
-                TimeSnap = LastNotificationArrived - DateTime.Now;
-                AbsoluteValue = TimeSnap.Duration();
+                timeSpan = LastNotificationArrived - DateTime.Now;
+                absoluteValue = timeSpan.Duration();
 
-                return AbsoluteValue.TotalSeconds < Constants.RefreshBuffer * BufferFactor;
+                return absoluteValue.TotalSeconds < Constants.RefreshBuffer * BufferFactor;
             }
 
         }
