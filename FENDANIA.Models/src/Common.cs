@@ -106,14 +106,14 @@ namespace FENDANIA.Models
             {
                 result = text.Substring(0, maxLength - ellipsis.Length);
 
-                int spaceCount = result.LastIndexOf(' ');
+                int lastSpace = result.LastIndexOf(' ');
                 // With no space, the cut is at 0, so the result is the ellipsis alone.
-                if (spaceCount < 0)
-                    spaceCount = 0;
+                if (lastSpace < 0)
+                    lastSpace = 0;
 
                 // Drops trailing punctuation so it does not run into the ellipsis, e.g. "Fix the
                 // roof, now" with 15 becomes "Fix the roof...".
-                result = result.Substring(0, spaceCount).Trim(new char[] { '.', ',', '!', '?' }) + ellipsis;
+                result = result.Substring(0, lastSpace).Trim(new char[] { '.', ',', '!', '?' }) + ellipsis;
             }
 
             return result;
