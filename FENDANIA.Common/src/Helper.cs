@@ -730,9 +730,8 @@ namespace FENDANIA.Common
 
             string blackListRegex = @"[^A-Za-z ]";
             // Removes everything but ASCII letters and spaces, joins runs of whitespace with "_",
-            // and lowercases. "Plumbing & Heating" becomes "plumbing__heating", because the
-            // removed "&" leaves two spaces that collapse into one "_" between two "_"-less
-            // words... the result is "plumbing_heating".
+            // and lowercases. "Plumbing & Heating" becomes "plumbing_heating", because the two
+            // spaces left by the removed "&" collapse into one "_".
             string convertedString = Regex.Replace(Regex.Replace(category, blackListRegex, ""), @"\s+", "_")?.ToLower();
 
             string eventName = string.Format(AnalyticEvents.JobPostedInCategory, convertedString);

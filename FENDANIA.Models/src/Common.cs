@@ -112,7 +112,7 @@ namespace FENDANIA.Models
                     lastSpace = 0;
 
                 // Drops trailing punctuation so it does not run into the ellipsis, e.g. "Fix the
-                // roof, now" with 15 becomes "Fix the roof...".
+                // roof, now please" with 20 becomes "Fix the roof...".
                 result = result.Substring(0, lastSpace).Trim(new char[] { '.', ',', '!', '?' }) + ellipsis;
             }
 
