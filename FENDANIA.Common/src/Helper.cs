@@ -309,10 +309,10 @@ namespace FENDANIA.Common
                 };
                await Email.ComposeAsync(message);
             }
-            catch (FeatureNotSupportedException fbsEx)
+            catch (FeatureNotSupportedException notSupportedEx)
             {
                 // Email is not supported on this device
-                fbsEx.ReportErrorCommon(null,"Please email us at support@helpdesk.example", true);
+                notSupportedEx.ReportErrorCommon(null,"Please email us at support@helpdesk.example", true);
             }
             catch (Exception ex)
             {
@@ -367,7 +367,7 @@ namespace FENDANIA.Common
         /// </summary>
         public static NotificationData NotificationToData(IDictionary<string, string> notificationData)
         {
-            NotificationData t = new();
+            NotificationData data = new();
 
             if (notificationData != null)
             {
@@ -378,51 +378,51 @@ namespace FENDANIA.Common
                         // Both "content-available" and "issilent" set IsSilent, and whichever
                         // comes later in the dictionary wins.
                         case "content-available":
-                            int.TryParse(notificationData[item]?.ToString(), out int val);
-                            t.IsSilent = val > 0;
+                            int.TryParse(notificationData[item]?.ToString(), out int contentAvailable);
+                            data.IsSilent = contentAvailable > 0;
                             break;
                         case "jobid":
                             int.TryParse(notificationData[item]?.ToString(), out int jobid);
-                            t.JobId = jobid;
+                            data.JobId = jobid;
                             break;
                         case "questionid":
                             int.TryParse(notificationData[item]?.ToString(), out int qid);
-                            t.QuestionId = qid;
+                            data.QuestionId = qid;
                             break;
                         case "messageid":
                             int.TryParse(notificationData[item]?.ToString(), out int msgid);
-                            t.MessageId = msgid;
+                            data.MessageId = msgid;
                             break;
                         case "quoteid":
                             int.TryParse(notificationData[item]?.ToString(), out int quoteId);
-                            t.QuoteId = quoteId;
+                            data.QuoteId = quoteId;
                             break;
                         case "alertid":
                             Enum.TryParse(notificationData[item]?.ToString(), out AlertTypes alertType);
-                            t.AlertType = alertType;
+                            data.AlertType = alertType;
                             break;
                         case "userid":
-                            t.UserId = notificationData[item]?.ToString();
+                            data.UserId = notificationData[item]?.ToString();
                             break;
                         // Only the presence of this key counts; its value is never read.
                         case "notifications":
-                            t.ShowNotificationPage = true;
+                            data.ShowNotificationPage = true;
                             break;
                         case "url":
-                            t.Url = notificationData[item];
+                            data.Url = notificationData[item];
                             break;
                         case "description":
-                            t.Description = notificationData[item];
+                            data.Description = notificationData[item];
                             break;
                         case "status":
-                            t.Status = notificationData[item];
+                            data.Status = notificationData[item];
                             break;
                         case "sessionid":
-                            t.SessionId = notificationData[item];
+                            data.SessionId = notificationData[item];
                             break;
                         case "issilent":
-                            bool.TryParse(notificationData[item]?.ToString(), out bool val2);
-                            t.IsSilent = val2;
+                            bool.TryParse(notificationData[item]?.ToString(), out bool isSilent);
+                            data.IsSilent = isSilent;
                             break;
                         default:
                             break;
@@ -430,7 +430,7 @@ namespace FENDANIA.Common
                 }
             }
 
-            return t;
+            return data;
         }
 
         /// <summary>
