@@ -627,7 +627,7 @@ namespace FENDANIA.Common
                 btnText = "ACCEPT QUOTE";
                 terminated = true;
             }
-            else if (quoteStatus == StatusType.Quick || quote.Status == (byte)StatusType.QuickQuoteSubmitted)
+            else if (quoteStatus == StatusType.Quick || quoteStatus == StatusType.QuickQuoteSubmitted)
             {
                 btnText = "Quote Submitted";
             }
