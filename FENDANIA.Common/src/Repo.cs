@@ -195,7 +195,6 @@ namespace FENDANIA.Common
         /// </summary>
         public static async Task<(T Result, ApiError Error)> ExecuteWithErrorMessageAsync<T>(string url, object payload = null, Method method = default, string key = "", bool forcedRefresh = false, RestClient c = null, Action<bool> ProgressIndicator = null)
         {
-            Stopwatch stopwatch = null;
             try
             {
                 c ??= client;
@@ -341,7 +340,6 @@ namespace FENDANIA.Common
             }
             finally
             {
-                stopwatch?.Stop();
                 ProgressIndicator?.Invoke(false);
             }
         }
