@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Akavache;
 using Acr.UserDialogs;
 using Humanizer;
-using System.Diagnostics;
 using System.Net;
 using System.Runtime.CompilerServices;
 using FENDANIA.Models;
